@@ -151,7 +151,9 @@ namespace PitarinCloud
 				if ((string)DGV_TEMPLATE.Rows[i].Cells[CL_NAME.Index].Value == strSaveName)
 				{
 					// Selecting the row raises SelectionChanged, which reloads the name and body
-					// from the saved file.
+					// from the saved file. The refresh may have selected the first row, which
+					// Mono's grid would keep selected as well, so the selection is cleared first.
+					DGV_TEMPLATE.ClearSelection();
 					DGV_TEMPLATE.Rows[i].Selected = true;
 					break;
 				}
@@ -267,6 +269,9 @@ namespace PitarinCloud
 			}
 
 			RefreshTemplateList();
+
+			// The refreshed rows are all unchecked.
+			BT_DELETE.Enabled = false;
 		}
 	}
 }

@@ -170,6 +170,7 @@ namespace PitarinCloud
                     if ((System.Windows.Forms.DialogResult.OK == dlg.ShowDialog()))
                     {
                         TB_CLOUDID.Text = dlg.m_strRegCloudId;
+                        m_strCloudId = dlg.m_strRegCloudId;
                     }
 
                 }
@@ -210,6 +211,35 @@ namespace PitarinCloud
                     Module1.ShowException(ex, this);
                 }
 
+            }
+
+            private void DlgSettings_Load(object sender, System.EventArgs e)
+            {
+                try
+                {
+                    m_strCloudId = Module1.GetSetting("CloudID");
+                    TB_CLOUDID.Text = m_strCloudId;
+                    CK_NOTIFY_UPDATE.Checked = (Module1.GetSetting("NotifyUpdate") == "true");
+
+                    // With no ID signed in there is nothing to ask the server.
+                    if (m_strCloudId != "")
+                    {
+                        CK_WEBENABLED.Checked = (Module1.PerformAction(("CMD=GETUSEROPTION&ID=" 
+                                        + (m_strCloudId + "&KEYNAME=WEBENABLED"))) == "true");
+                    }
+
+                }
+
+                catch (System.Exception ex)
+                {
+                    Module1.ShowException(ex, this);
+                }
+
+            }
+
+            private void CK_NOTIFY_UPDATE_CheckedChanged(object sender, System.EventArgs e)
+            {
+                Module1.SaveSetting("NotifyUpdate", CK_NOTIFY_UPDATE.Checked ? "true" : "false");
             }
 	}
 }
