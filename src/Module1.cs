@@ -82,7 +82,7 @@ namespace PitarinCloud
 
 		public static void ShowException(Exception ex, IWin32Window owner)
 		{
-			MessageBox.Show(owner, ex.Message, "ぴたりんクラウド", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			MessageBox.Show(owner, ex.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
 		}
 
 		public static string GetSetting(string strName)
