@@ -36,13 +36,19 @@ namespace PitarinCloud
 
 			DGV_TEMPLATE.Rows.Clear();
 
+			// The new rows are all unchecked, so the header's next click checks every row, and Delete
+			// waits for a row to be checked.
+			m_bSelectAll = false;
+			BT_DELETE.Enabled = false;
+
 			foreach (string strTmpFile in astrFiles)
 			{
 				strTempPath = strTmpFile;
 
 				// File names are URL-encoded template names. Decoding restores the display name,
 				// and later lookups re-encode it, so both directions must use the same encoding (a
-				// name "a b" is stored as "a+b").
+				// name "a b" is stored as "a+b", and "a*b" as "a%2ab", since a Windows file name
+				// can't hold "*").
 				strName = HttpUtility.UrlDecode(Path.GetFileName(strTempPath));
 
 				strTime = File.GetLastWriteTime(strTempPath).ToString();
@@ -78,7 +84,7 @@ namespace PitarinCloud
 					strAppPath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData);
 					strAppPath += "\\" + "ぴたりんクラウドメールひな型";
 
-					strPath = strAppPath + "\\" + HttpUtility.UrlEncode(TB_NAME.Text);
+					strPath = strAppPath + "\\" + HttpUtility.UrlEncode(TB_NAME.Text).Replace("*", "%2a");
 
 					TB_BODY.Text = File.ReadAllText(strPath);
 				}
@@ -126,7 +132,7 @@ namespace PitarinCloud
 				return;
 			}
 
-			strEncodedName = HttpUtility.UrlEncode(TB_NAME.Text);
+			strEncodedName = HttpUtility.UrlEncode(TB_NAME.Text).Replace("*", "%2a");
 
 			strAppPath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData);
 			strAppPath += "\\" + "ぴたりんクラウドメールひな型";
@@ -262,16 +268,13 @@ namespace PitarinCloud
 			{
 				if (DGV_TEMPLATE.Rows[i].Cells[CL_CK.Index].Value.Equals(true) == true)
 				{
-					strPath = strAppPath + "\\" + HttpUtility.UrlEncode((string)DGV_TEMPLATE.Rows[i].Cells[CL_NAME.Index].Value);
+					strPath = strAppPath + "\\" + HttpUtility.UrlEncode((string)DGV_TEMPLATE.Rows[i].Cells[CL_NAME.Index].Value).Replace("*", "%2a");
 
 					File.Delete(strPath);
 				}
 			}
 
 			RefreshTemplateList();
-
-			// The refreshed rows are all unchecked.
-			BT_DELETE.Enabled = false;
 		}
 	}
 }

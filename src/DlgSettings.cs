@@ -172,6 +172,7 @@ namespace PitarinCloud
                         TB_CLOUDID.Text = dlg.m_strRegCloudId;
                         m_strCloudId = dlg.m_strRegCloudId;
                     }
+                    dlg.Dispose();
 
                 }
 
@@ -186,6 +187,7 @@ namespace PitarinCloud
             {
                 DlgChangePassword dlg = new DlgChangePassword();
                 dlg.ShowDialog();
+                dlg.Dispose();
             }
 
             /// <summary>

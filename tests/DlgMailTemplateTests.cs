@@ -12,15 +12,16 @@ namespace PitarinCloud.Tests
 	public class DlgMailTemplateTests : IDisposable
 	{
 		private readonly DlgMailTemplate m_dlg;
+		private readonly string m_strAppPath;
 
 		public DlgMailTemplateTests()
 		{
 			// The test host's application data folder is its own (see the project file).
-			string strAppPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "ぴたりんクラウドメールひな型");
+			m_strAppPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "ぴたりんクラウドメールひな型");
 
-			if (Directory.Exists(strAppPath))
+			if (Directory.Exists(m_strAppPath))
 			{
-				Directory.Delete(strAppPath, true);
+				Directory.Delete(m_strAppPath, true);
 			}
 
 			m_dlg = new DlgMailTemplate();
@@ -82,6 +83,21 @@ namespace PitarinCloud.Tests
 				dlg.Show();
 				Assert.Equal(2, Ctl<DataGridView>(dlg, "DGV_TEMPLATE").Rows.Count);
 			}
+		}
+
+		[Fact]
+		public void ANameWithAnAsteriskIsSavedShownAndDeletedUnderAFileNameThatWindowsTakes()
+		{
+			// URL encoding leaves "*" as it is, and a Windows file name can't hold it.
+			Save("a*b", "star");
+
+			Assert.DoesNotContain(Directory.GetFiles(m_strAppPath), f => Path.GetFileName(f).IndexOfAny("\\/:*?\"<>|".ToCharArray()) >= 0);
+			Assert.Equal("a*b", (string)Grid.Rows[0].Cells[1].Value);
+			Assert.Equal("star", Ctl<TextBox>(m_dlg, "TB_BODY").Text);
+
+			Call("DGV_TEMPLATE_CellContentClick", new DataGridViewCellEventArgs(0, 0));
+			Ctl<Button>(m_dlg, "BT_DELETE").PerformClick();
+			Assert.Equal(0, Grid.Rows.Count);
 		}
 
 		[Fact]
