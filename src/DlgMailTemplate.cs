@@ -20,7 +20,6 @@ namespace PitarinCloud
 			DataGridViewRow		dvrNew;
 			string []			astrFiles;
 			string				strAppPath;
-			string				strTempPath;
 			string				strName;
 			string				strTime;
 
@@ -41,17 +40,15 @@ namespace PitarinCloud
 			m_bSelectAll = false;
 			BT_DELETE.Enabled = false;
 
-			foreach (string strTmpFile in astrFiles)
+			foreach (string strFilePath in astrFiles)
 			{
-				strTempPath = strTmpFile;
-
 				// File names are URL-encoded template names. Decoding restores the display name,
 				// and later lookups re-encode it, so both directions must use the same encoding (a
 				// name "a b" is stored as "a+b", and "a*b" as "a%2ab", since a Windows file name
 				// can't hold "*").
-				strName = HttpUtility.UrlDecode(Path.GetFileName(strTempPath));
+				strName = HttpUtility.UrlDecode(Path.GetFileName(strFilePath));
 
-				strTime = File.GetLastWriteTime(strTempPath).ToString();
+				strTime = File.GetLastWriteTime(strFilePath).ToString();
 
 				dvrNew = new DataGridViewRow();
 				dvrNew.CreateCells(DGV_TEMPLATE);
@@ -197,9 +194,8 @@ namespace PitarinCloud
 		{
 			int				nTrue = 0;
 
-			// Column 0 is CL_CK. It is read-only, so the check state is flipped here instead of by
-			// the grid.
-			if ((e.RowIndex >= 0) && (e.ColumnIndex == 0))
+			// CL_CK is read-only, so the check state is flipped here instead of by the grid.
+			if ((e.RowIndex >= 0) && (e.ColumnIndex == CL_CK.Index))
 			{
 				if (DGV_TEMPLATE.Rows[e.RowIndex].Cells[CL_CK.Index].Value.Equals(true))
 				{
