@@ -42,7 +42,7 @@ namespace PitarinCloud
 
             private void DisposeComponents()
             {
-                if((this.components != null))
+                if (this.components != null)
                     this.components.Dispose();
 
             }
@@ -93,7 +93,7 @@ namespace PitarinCloud
                 this.TB_CLOUDID.Name = "TB_CLOUDID";
                 this.TB_CLOUDID.ReadOnly = true;
                 this.TB_CLOUDID.Size = new System.Drawing.Size(192, 22);
-                this.TB_CLOUDID.TabIndex = 0x5;
+                this.TB_CLOUDID.TabIndex = 5;
                 this.TB_CLOUDID.TabStop = false;
                 this.BT_SETCLOUDID.Location = new System.Drawing.Point(30, 67);
                 this.BT_SETCLOUDID.Margin = new System.Windows.Forms.Padding(4);
@@ -109,7 +109,7 @@ namespace PitarinCloud
                 this.BT_CANCEL.Margin = new System.Windows.Forms.Padding(4);
                 this.BT_CANCEL.Name = "BT_CANCEL";
                 this.BT_CANCEL.Size = new System.Drawing.Size(105, 35);
-                this.BT_CANCEL.TabIndex = 0x4;
+                this.BT_CANCEL.TabIndex = 4;
                 this.BT_CANCEL.Text = "閉じる";
                 this.BT_CANCEL.UseVisualStyleBackColor = true;
                 this.CK_WEBENABLED.AutoSize = true;
@@ -117,7 +117,7 @@ namespace PitarinCloud
                 this.CK_WEBENABLED.Margin = new System.Windows.Forms.Padding(4);
                 this.CK_WEBENABLED.Name = "CK_WEBENABLED";
                 this.CK_WEBENABLED.Size = new System.Drawing.Size(193, 19);
-                this.CK_WEBENABLED.TabIndex = 0x1;
+                this.CK_WEBENABLED.TabIndex = 1;
                 this.CK_WEBENABLED.Text = "Webからの閲覧を可能にする";
                 this.CK_WEBENABLED.UseVisualStyleBackColor = true;
                 this.CK_WEBENABLED.CheckedChanged += new System.EventHandler(this.CK_WEBENABLED_CheckedChanged);
@@ -126,7 +126,7 @@ namespace PitarinCloud
                 this.CK_NOTIFY_UPDATE.Margin = new System.Windows.Forms.Padding(4);
                 this.CK_NOTIFY_UPDATE.Name = "CK_NOTIFY_UPDATE";
                 this.CK_NOTIFY_UPDATE.Size = new System.Drawing.Size(295, 19);
-                this.CK_NOTIFY_UPDATE.TabIndex = 0x6;
+                this.CK_NOTIFY_UPDATE.TabIndex = 6;
                 this.CK_NOTIFY_UPDATE.Text = "他のパソコンで住所録が更新されたら通知する";
                 this.CK_NOTIFY_UPDATE.UseVisualStyleBackColor = true;
                 this.CK_NOTIFY_UPDATE.CheckedChanged += new System.EventHandler(this.CK_NOTIFY_UPDATE_CheckedChanged);
@@ -134,7 +134,7 @@ namespace PitarinCloud
                 this.BT_CHANGEPASSWORD.Margin = new System.Windows.Forms.Padding(4);
                 this.BT_CHANGEPASSWORD.Name = "BT_CHANGEPASSWORD";
                 this.BT_CHANGEPASSWORD.Size = new System.Drawing.Size(135, 35);
-                this.BT_CHANGEPASSWORD.TabIndex = 0x7;
+                this.BT_CHANGEPASSWORD.TabIndex = 7;
                 this.BT_CHANGEPASSWORD.Text = "パスワード変更";
                 this.BT_CHANGEPASSWORD.UseVisualStyleBackColor = true;
                 this.BT_CHANGEPASSWORD.Click += new System.EventHandler(this.BT_CHANGEPASSWORD_Click);
@@ -167,7 +167,7 @@ namespace PitarinCloud
                     DlgPassword dlg = new DlgPassword();
                     // The shown ID changes only when sign-in ends with OK. Cancel leaves it as it
                     // was.
-                    if ((System.Windows.Forms.DialogResult.OK == dlg.ShowDialog()))
+                    if (System.Windows.Forms.DialogResult.OK == dlg.ShowDialog())
                     {
                         TB_CLOUDID.Text = dlg.m_strRegCloudId;
                         m_strCloudId = dlg.m_strRegCloudId;
@@ -203,8 +203,7 @@ namespace PitarinCloud
 
                     // Example: CMD=SETUSEROPTION&ID=abc&KEYNAME=WEBENABLED&VALUE=true. A null ID
                     // becomes an empty string here.
-                    Module1.PerformAction(("CMD=SETUSEROPTION&ID=" 
-                                    + (m_strCloudId + ("&KEYNAME=WEBENABLED&VALUE=" + strEnabled))));        
+                    Module1.PerformAction("CMD=SETUSEROPTION&ID=" + m_strCloudId + "&KEYNAME=WEBENABLED&VALUE=" + strEnabled);
                 }
 
                 catch (System.Exception ex)
@@ -226,8 +225,7 @@ namespace PitarinCloud
                     // With no ID signed in there is nothing to ask the server.
                     if (m_strCloudId != "")
                     {
-                        CK_WEBENABLED.Checked = (Module1.PerformAction(("CMD=GETUSEROPTION&ID=" 
-                                        + (m_strCloudId + "&KEYNAME=WEBENABLED"))) == "true");
+                        CK_WEBENABLED.Checked = (Module1.PerformAction("CMD=GETUSEROPTION&ID=" + m_strCloudId + "&KEYNAME=WEBENABLED") == "true");
                     }
 
                 }
