@@ -6,7 +6,6 @@ namespace PitarinCloud
 	using System.ComponentModel;
 	using System.ComponentModel.Design.Serialization;
 	using Microsoft.Win32;
-	using Ionic.Zip;
 	
 	public partial class DlgSettings : Form
 	{
